@@ -7,8 +7,11 @@ using UnityEngine;
 
 namespace Meltavan.Fortnite_Arsenal
 {
+    [BepInPlugin("Meltavan.Fortnite_Arsenal", "Fortnite_Arsenal", "1.0.0")]
     public partial class Fortnite_ArsenalPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal static new BepInEx.Logging.ManualLogSource Logger;
         private void Awake()
         {
             Logger = base.Logger;
